@@ -107,8 +107,8 @@ namespace TelreMex
                         // card 400 with cost 750 gives 250 / 1000 × 100 = 25. If sales are 0 while
                         // cost is positive, the division yields negative infinity.
                         double sonuc = (cikar / cikar1) * 100;
-                        // "0.##" rounds to at most two decimals, so 33.333… shows as 33.33. This
-                        // branch does not write lbkar.
+                        // "0.##" rounds to at most two decimals, so 33.333… shows as 33.33.
+                        lbkar.Text = cikar.ToString() + " ₺";
                         labelKarYuzde.Text = "%" + sonuc.ToString("0.##");
                         liadetoplam.Text = Convert.ToString(IadeToplamCikarma) + " ₺";
                         lbalisfiyattoplam.Text = Convert.ToString(ToplamAlis) + " ₺";

@@ -104,6 +104,7 @@ namespace TelreMex
         {
             filtre = 0;
             MenuSec(labelTumu);
+            bGoster_Click(0, null);
         }
 
         private void labelSatis_Click(object sender, EventArgs e)

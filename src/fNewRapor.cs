@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using ClosedXML.Excel;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Mask;
 
 namespace TelreMex
 {

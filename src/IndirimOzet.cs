@@ -1,0 +1,8 @@
+namespace TelreMex
+{
+    public class IndirimOzet
+    {
+        public int Id { get; set; }
+        public int IslemNo { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace TelreMex
+{
+    public class lSandart : Label
+    {
+    }
+}
