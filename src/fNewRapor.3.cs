@@ -77,6 +77,22 @@ namespace TelreMex
             }
         }
 
+        private void gridListe_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            // Bool özellikler onay kutusu sütunu olarak gelir ve CellFormatting'in Evet/Hayır
+            // yazısını göstermez. İlk bağlamada sütunlar aynı sıra ve adlarla metin sütunu olur;
+            // sonraki bağlamalar bu sütunları DataPropertyName ile kullanır.
+            if (gridListe.AutoGenerateColumns)
+            {
+                foreach (DataGridViewColumn sutun in gridListe.Columns.Cast<DataGridViewColumn>().ToList())
+                {
+                    gridListe.Columns.Insert(sutun.Index, new DataGridViewTextBoxColumn { Name = sutun.Name, HeaderText = sutun.HeaderText, DataPropertyName = sutun.DataPropertyName });
+                    gridListe.Columns.Remove(sutun);
+                }
+                gridListe.AutoGenerateColumns = false;
+            }
+        }
+
         private void panelRapor_Click(object sender, EventArgs e)
         {
             // The report takes its header totals from these text boxes, so they print exactly as

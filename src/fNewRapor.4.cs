@@ -919,6 +919,7 @@ namespace TelreMex
             gridListe.Size = new Size(1272, 386);
             gridListe.TabIndex = 2;
             gridListe.CellFormatting += new DataGridViewCellFormattingEventHandler(gridListe_CellFormatting);
+            gridListe.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(gridListe_DataBindingComplete);
             contextMenuStrip1.Items.AddRange(new ToolStripItem[] { detayGösterToolStripMenuItem });
             contextMenuStrip1.Name = "contextMenuStrip1";
             contextMenuStrip1.Size = new Size(142, 26);
