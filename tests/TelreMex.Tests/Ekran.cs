@@ -44,6 +44,7 @@ namespace TelreMex.Tests
             {
                 f.Close();
             }
+            Directory.Delete(klasor, true);
         }
 
         protected string Dosya(string ad) => Path.Combine(klasor, ad);

@@ -7,24 +7,27 @@ using Xunit;
 
 namespace TelreMex.Tests
 {
-    public class RaporTestleri : Ekran
+    /// <summary>Five transactions over 5 and 6 March 2026, two outside them, sales lines and customers.</summary>
+    public abstract class RaporVerisi : Ekran
     {
-        static readonly DateTime Gun = new DateTime(2026, 3, 5);
-        readonly IslemOzet satis, veresiye, iade, gelir, gider;
+        protected static readonly DateTime Gun = new DateTime(2026, 3, 5);
+        protected readonly IslemOzet satis, veresiye, iade, gelir, gider;
 
-        public RaporTestleri()
+        protected RaporVerisi()
         {
-            satis = Islem(Gun.AddHours(10), 600, 0, alis: 450);
-            veresiye = Islem(Gun.AddDays(1).AddHours(23).AddMinutes(59), 0, 400, alis: 300, cariId: 2, cari: "AHMET YILMAZ");
-            iade = Islem(Gun.AddDays(1).AddHours(12), 50, 30, iade: true, cariId: 2, cari: "AHMET YILMAZ");
-            gelir = Islem(Gun.AddHours(9), 70, 20, gelir: true);
-            gider = Islem(Gun.AddHours(11), 15, 5, gider: true);
+            satis = Islem(Gun.AddHours(10), 600, 0, alis: 450, islemNo: 1);
+            veresiye = Islem(Gun.AddDays(1).AddHours(23).AddMinutes(59), 0, 400, alis: 300, islemNo: 2, cariId: 2, cari: "AHMET YILMAZ");
+            iade = Islem(Gun.AddDays(1).AddHours(12), 50, 30, iade: true, islemNo: 3, cariId: 2, cari: "AHMET YILMAZ");
+            gelir = Islem(Gun.AddHours(9), 70, 20, gelir: true, islemNo: 0);
+            gider = Islem(Gun.AddHours(11), 15, 5, gider: true, islemNo: 0);
             Ekle(satis, veresiye, iade, gelir, gider,
                 Islem(Gun.AddDays(-1).AddHours(23), 1000, 0, alis: 10),
                 Islem(Gun.AddDays(2).AddMinutes(30), 1000, 0, alis: 10),
-                new Satis { IslemNo = 1, UrunAd = "ÇAY", Tarih = Gun.AddHours(10), KdvTutari = 180 },
-                new Satis { IslemNo = 2, UrunAd = "ÇAY", Tarih = Gun.AddDays(1).AddHours(12), KdvTutari = 30, Iade = true },
-                new Satis { IslemNo = 3, UrunAd = "ÇAY", Tarih = Gun.AddDays(2).AddHours(1), KdvTutari = 99 },
+                new Satis { IslemNo = 1, UrunAd = "ÇAY", Birim = "Adet", Miktar = 2, SatisFiyat = 10, IskontoTutar = 9, Toplam = 18, Tarih = Gun.AddHours(10), KdvTutari = 100 },
+                new Satis { IslemNo = 1, UrunAd = "SİMİT", Birim = "Adet", Miktar = 1, SatisFiyat = 15, IskontoTutar = 15, Toplam = 15, Tarih = Gun.AddHours(10), KdvTutari = 80 },
+                new Satis { IslemNo = 3, UrunAd = "ÇAY", Miktar = 1, Tarih = Gun.AddDays(1).AddHours(12), KdvTutari = 30, Iade = true },
+                new Satis { IslemNo = 9, UrunAd = "SİMİT", Miktar = 6, Toplam = 90, Tarih = Gun.AddDays(2).AddHours(1), KdvTutari = 99 },
+                new Satis { IslemNo = 9, UrunAd = "ÇAY", Miktar = 3, Toplam = 27, Tarih = Gun.AddDays(2).AddHours(1) },
                 new Cari { AdSoyad = "AHMET YILMAZ", ALACAK = 100, BORC = 40 },
                 new Cari { AdSoyad = "MEHMET KAYA", ALACAK = 25, BORC = 10 });
             using (var db = new BarkodDbEntities())
@@ -36,7 +39,7 @@ namespace TelreMex.Tests
             }
         }
 
-        static fNewRapor Goster(DateTime baslangic, DateTime bitis)
+        protected static fNewRapor Goster(DateTime baslangic, DateTime bitis)
         {
             var rapor = new fNewRapor();
             rapor.Show();
@@ -46,13 +49,16 @@ namespace TelreMex.Tests
             return rapor;
         }
 
-        static List<int> Satirlar(fNewRapor rapor)
+        protected static List<int> Satirlar(fNewRapor rapor)
         {
             return Bul<DataGridView>(rapor, "gridListe").Rows.Cast<DataGridViewRow>().Select(r => ((IslemOzet)r.DataBoundItem).Id).ToList();
         }
 
-        static string TL(double tutar) => tutar.ToString("C2");
+        protected static string TL(double tutar) => tutar.ToString("C2");
+    }
 
+    public class RaporTestleri : RaporVerisi
+    {
         [Fact]
         public void EkranBugununRaporuVeKartKomisyonuIleAcilir()
         {
