@@ -38,10 +38,18 @@ namespace TelreMex
             XFont baslikFont = new XFont("DejaVu Sans", 14, XFontStyle.Bold);
             XFont font = new XFont("DejaVu Sans", 7);
             PdfDocument belge = new PdfDocument();
-            PdfPage sayfa = belge.AddPage();
-            sayfa.Orientation = PageOrientation.Landscape;
-            XGraphics g = XGraphics.FromPdfPage(sayfa);
-            double y = 40;
+            PdfPage sayfa = null;
+            XGraphics g = null;
+            double y = 0;
+            void YeniSayfa()
+            {
+                g?.Dispose();
+                sayfa = belge.AddPage();
+                sayfa.Orientation = PageOrientation.Landscape;
+                g = XGraphics.FromPdfPage(sayfa);
+                y = 40;
+            }
+            YeniSayfa();
             g.DrawString(Baslik, baslikFont, XBrushes.Black, 40, y);
             y += 24;
             foreach (string[] toplam in Toplamlar())
@@ -57,11 +65,7 @@ namespace TelreMex
             {
                 if (y > sayfa.Height - 40)
                 {
-                    g.Dispose();
-                    sayfa = belge.AddPage();
-                    sayfa.Orientation = PageOrientation.Landscape;
-                    g = XGraphics.FromPdfPage(sayfa);
-                    y = 40;
+                    YeniSayfa();
                 }
                 double x = 40;
                 for (int i = 0; i < satir.Length; i++)

@@ -218,14 +218,12 @@ namespace DevExpress.XtraReports.UI
                 {
                     foreach (var hiza in bant.Controls.GroupBy(c => Math.Round(c.LocationFloat.Y)).OrderBy(g => g.Key))
                     {
-                        foreach (XRControl kontrol in hiza.OrderBy(c => c.LocationFloat.X))
+                        List<XRControl> sirali = hiza.OrderBy(c => c.LocationFloat.X).ToList();
+                        foreach (XRTable tablo in sirali.OfType<XRTable>())
                         {
-                            if (kontrol is XRTable tablo)
-                            {
-                                satirlar.AddRange(tablo.Rows.Select(r => string.Join(" | ", r.Cells.Select(h => h.Metin(satir)))));
-                            }
+                            satirlar.AddRange(tablo.Rows.Select(r => string.Join(" | ", r.Cells.Select(h => h.Metin(satir)))));
                         }
-                        string yazi = string.Join(" ", hiza.Where(c => !(c is XRTable)).OrderBy(c => c.LocationFloat.X).Select(c => c.Metin(satir)));
+                        string yazi = string.Join(" ", sirali.Where(c => !(c is XRTable)).Select(c => c.Metin(satir)));
                         if (yazi.Trim() != "")
                         {
                             satirlar.Add(yazi);

@@ -14,12 +14,6 @@ namespace TelreMex.Tests
         static readonly string[] Etiketler = { "Satış Kart", "Satış Nakit", "İade Kart", "İade Nakit", "Gelir Kart", "Gelir Nakit",
             "Gider Kart", "Gider Nakit", "KDV Toplam", "Kart Komisyon", "Alacak", "Borç" };
 
-        static string[][] Izgara(fNewRapor rapor)
-        {
-            DataGridView grid = Bul<DataGridView>(rapor, "gridListe");
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(h => h.FormattedValue.ToString()).ToArray()).ToArray();
-        }
-
         [Fact]
         public void PdfRaporuBaslikTarihToplamlarVeSatirlariYazar()
         {
@@ -40,7 +34,7 @@ namespace TelreMex.Tests
                 Assert.Contains(satirlar, s => s.Trim() == Etiketler[i] + " : " + Yazi(rapor, Toplamlar[i]));
             }
             Assert.Contains(satirlar, s => s.Contains("IslemNo") && s.Contains("CariAdSoyad") && s.Contains("Tarih"));
-            foreach (string[] satir in Izgara(rapor))
+            foreach (string[] satir in Hucreler(rapor, "gridListe"))
             {
                 Assert.Single(satirlar, s => s.StartsWith(satir[0] + " ") && satir.All(s.Contains));
             }
@@ -62,7 +56,7 @@ namespace TelreMex.Tests
                 Assert.Equal(Etiketler.Select((e, i) => new[] { e, Yazi(rapor, Toplamlar[i]) }), hucreler.Skip(2).Take(12).Select(r => r.Take(2)));
                 DataGridView grid = Bul<DataGridView>(rapor, "gridListe");
                 Assert.Equal(grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText), hucreler[15]);
-                Assert.Equal(Izgara(rapor), hucreler.Skip(16));
+                Assert.Equal(Hucreler(rapor, "gridListe"), hucreler.Skip(16));
                 Assert.Equal("Evet", hucreler[17][2]);
             }
         }

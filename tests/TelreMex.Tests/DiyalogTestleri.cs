@@ -15,11 +15,6 @@ namespace TelreMex.Tests
             return Acilanlar(() => grid.ContextMenuStrip.Items["detayGösterToolStripMenuItem"].PerformClick(), cevap);
         }
 
-        static string[][] Hucreler(Form pencere, string grid)
-        {
-            return Bul<DataGridView>(pencere, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(h => h.FormattedValue.ToString()).ToArray()).ToArray();
-        }
-
         [Fact]
         public void DetayGosterIslemiPerdeUstundeAcarIslemNoSifirdaAcmaz()
         {

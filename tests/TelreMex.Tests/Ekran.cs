@@ -72,6 +72,12 @@ namespace TelreMex.Tests
 
         protected static string Yazi(Control kok, string ad) => Bul<Control>(kok, ad).Text;
 
+        /// <summary>Each row of the named grid as the grid shows it (formatted values).</summary>
+        protected static string[][] Hucreler(Control kok, string grid)
+        {
+            return Bul<DataGridView>(kok, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(h => h.FormattedValue.ToString()).ToArray()).ToArray();
+        }
+
         /// <summary>Raises the control's Click event, as a mouse click does.</summary>
         protected static void Tikla(Control kontrol)
         {
