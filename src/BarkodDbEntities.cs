@@ -1,8 +1,10 @@
+using System;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.ModelConfiguration.Conventions;
 using System.Data.SQLite;
+using System.Globalization;
 
 namespace TelreMex
 {
@@ -12,6 +14,7 @@ namespace TelreMex
         {
             // Tablolar BarkodDb.sql ile kurulur; EF tablo oluşturmaz, değiştirmez.
             Database.SetInitializer<BarkodDbEntities>(null);
+            SQLiteFunction.RegisterFunction(typeof(CharIndex));
         }
 
         public BarkodDbEntities() : base("name=BarkodDbEntities")
@@ -41,6 +44,21 @@ namespace TelreMex
         public DbProviderFactory ResolveProviderFactory(DbConnection connection)
         {
             return connection is SQLiteConnection ? SQLiteFactory.Instance : DbProviderFactories.GetFactory(connection);
+        }
+    }
+
+    // EF6's SQLite provider writes Contains as CHARINDEX(aranan, metin) > 0. This one matches an
+    // empty text like LIKE '%%' does, and compares letters without case under the current culture.
+    [SQLiteFunction(Name = "CHARINDEX", Arguments = 2, FuncType = FunctionType.Scalar)]
+    public class CharIndex : SQLiteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            if (args[0] is DBNull || args[1] is DBNull)
+            {
+                return null;
+            }
+            return CultureInfo.CurrentCulture.CompareInfo.IndexOf(Convert.ToString(args[1]), Convert.ToString(args[0]), CompareOptions.IgnoreCase) + 1;
         }
     }
 }

@@ -134,6 +134,12 @@ namespace TelreMex.Tests
 
             ara.Text = "GENEL";
             Assert.Equal(new[] { satis.Id }, Satirlar(rapor));
+
+            ara.Text = "";
+            Assert.Equal(new[] { veresiye.Id, satis.Id }, Satirlar(rapor));
+
+            ara.Text = "ahmet";
+            Assert.Equal(new[] { veresiye.Id }, Satirlar(rapor));
         }
 
         [Fact]
