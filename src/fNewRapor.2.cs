@@ -24,8 +24,9 @@ namespace TelreMex
             // back.
             DateTime baslangic = DateTime.Parse(dtBaslangic.Value.ToShortDateString());
             DateTime bitis = DateTime.Parse(dtBitis.Value.ToShortDateString());
-            // Moving the end to the following midnight takes in the whole last day. With the same
-            // date picked twice, the range still covers that one day.
+            // Moving the end to the following midnight, taken as an exclusive bound, takes in the
+            // whole last day and nothing of the next. With the same date picked twice, the range
+            // still covers that one day.
             bitis = bitis.AddDays(1);
 
             // A new context per click means each Local view below holds only the rows loaded in
@@ -37,7 +38,7 @@ namespace TelreMex
                 {
                     // Local adds entities in the order the query returns them, so this descending
                     // date order is what the grid shows. The other branches do not sort.
-                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis).OrderByDescending(a=>a.Tarih).Load();
+                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).OrderByDescending(a=>a.Tarih).Load();
                     BindingList<IslemOzet> degerler = context.IslemOzet.Local.ToBindingList();
                     // The customer table is read whole, with no date range, so receivables and
                     // debts are current balances rather than figures for the period.
@@ -64,7 +65,7 @@ namespace TelreMex
                     // Satis is loaded for the full range whatever filtre is, so the VAT figure is
                     // the same under every filter. Its Local view is separate from IslemOzet and
                     // holds only these rows.
-                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis).Load();
+                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
                     
                     BindingList<Satis> satislar = context.Satis.Local.ToBindingList();
 
@@ -119,7 +120,7 @@ namespace TelreMex
                 {
                     // Returns, income and expenses are excluded in the query, so their boxes below
                     // always read zero under this filter.
-                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis && a.Iade == false && a.Gelir == false && a.Gider == false).Load();
+                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih < bitis && a.Iade == false && a.Gelir == false && a.Gider == false).Load();
                     BindingList<IslemOzet> degerler = context.IslemOzet.Local.ToBindingList();
                     var cariler = context.Cari.ToList();
 
@@ -137,7 +138,7 @@ namespace TelreMex
                     tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
                     tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
 
-                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis).Load();
+                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
                     BindingList<Satis> satislar = context.Satis.Local.ToBindingList();
                     double topla = islemler.DoubleYap(satislar.Where(a => a.Iade == false).Sum(a => a.KdvTutari).ToString());
@@ -196,7 +197,7 @@ namespace TelreMex
                     // With only returns loaded, the sale boxes read zero and the purchase cost
                     // sums to 0. The profit block below never runs, so lbkar and the margin keep
                     // their earlier values.
-                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis && a.Iade == true).Load();
+                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih < bitis && a.Iade == true).Load();
                     gridListe.DataSource = context.IslemOzet.Local.ToBindingList();
                     BindingList<IslemOzet> degerler = context.IslemOzet.Local.ToBindingList();
 
@@ -214,7 +215,7 @@ namespace TelreMex
                     tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
                     tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
 
-                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis).Load();
+                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
                     BindingList<Satis> satislar = context.Satis.Local.ToBindingList();
                     double topla = islemler.DoubleYap(satislar.Where(a => a.Iade == false).Sum(a => a.KdvTutari).ToString());
@@ -263,7 +264,7 @@ namespace TelreMex
                 {
                     // Only income rows are loaded, so sale, return and expense boxes read zero.
                     // With no sales, cost is 0 and the profit block below is skipped.
-                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis && a.Gelir == true).Load();
+                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih < bitis && a.Gelir == true).Load();
                     BindingList<IslemOzet> degerler = context.IslemOzet.Local.ToBindingList();
 
                     gridListe.DataSource = degerler;
@@ -281,7 +282,7 @@ namespace TelreMex
                     tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
                     tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
 
-                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis).Load();
+                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
                     BindingList<Satis> satislar = context.Satis.Local.ToBindingList();
                     double topla = islemler.DoubleYap(satislar.Where(a => a.Iade == false).Sum(a => a.KdvTutari).ToString());
@@ -330,7 +331,7 @@ namespace TelreMex
                 {
                     // Only expense rows are loaded, so sale, return and income boxes read zero.
                     // The profit block below is skipped for the same reason as the income filter.
-                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis && a.Gider == true).Load();
+                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih < bitis && a.Gider == true).Load();
                     BindingList<IslemOzet> degerler = context.IslemOzet.Local.ToBindingList();
 
                     gridListe.DataSource = degerler;
@@ -348,7 +349,7 @@ namespace TelreMex
                     tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
                     tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
 
-                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis).Load();
+                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
                     BindingList<Satis> satislar = context.Satis.Local.ToBindingList();
                     double topla = islemler.DoubleYap(satislar.Where(a => a.Iade == false).Sum(a => a.KdvTutari).ToString());
@@ -398,7 +399,7 @@ namespace TelreMex
                     // fill and the profit block can run. Rows are dropped by CariID here, while
                     // the receivables total below drops a customer by name; the two rules are
                     // independent.
-                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis && a.CariID != 1).Load();
+                    context.IslemOzet.Where(a => a.Tarih >= baslangic && a.Tarih < bitis && a.CariID != 1).Load();
                     BindingList<IslemOzet> degerler = context.IslemOzet.Local.ToBindingList();
 
                     gridListe.DataSource = degerler;
@@ -416,7 +417,7 @@ namespace TelreMex
                     tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
                     tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
 
-                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih <= bitis).Load();
+                    context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
                     BindingList<Satis> satislar = context.Satis.Local.ToBindingList();
                     double topla = islemler.DoubleYap(satislar.Where(a => a.Iade == false).Sum(a => a.KdvTutari).ToString());

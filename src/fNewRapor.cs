@@ -150,6 +150,8 @@ namespace TelreMex
             // The region is computed from the current Width and Height only; a later resize keeps
             // the old outline, and anything outside it is neither drawn nor clickable.
             c.Region = new Region(path);
+            // Region keeps its own copy of the outline, so the path can be released now.
+            path.Dispose();
         }
 
         private void MenuSec(Label secilen)
