@@ -183,10 +183,10 @@ namespace TelreMex
                 int islemno = Convert.ToInt32(gridListe.CurrentRow.Cells["IslemNo"].Value.ToString());
                 DateTime tarih = Convert.ToDateTime(gridListe.CurrentRow.Cells["Tarih"].Value.ToString());
                 string kullanici = lKullanici.Text;
-                string s2 = gridListe.CurrentRow.Cells["CariAdSoyad"].Value.ToString();
+                string cariAdSoyad = gridListe.CurrentRow.Cells["CariAdSoyad"].Value.ToString();
                 double nakit = Convert.ToDouble(gridListe.CurrentRow.Cells["Nakit"].Value.ToString());
                 double kart = Convert.ToDouble(gridListe.CurrentRow.Cells["Kart"].Value.ToString());
-                string s3 = gridListe.CurrentRow.Cells["Aciklama"].Value.ToString();
+                string aciklama = gridListe.CurrentRow.Cells["Aciklama"].Value.ToString();
                 // Rows with IslemNo 0 open no detail window.
                 if (islemno != 0)
                 {
@@ -199,10 +199,10 @@ namespace TelreMex
                     fdetay.islemno = islemno;
                     fdetay.tarih = tarih;
                     fdetay.kullanici = kullanici;
-                    fdetay.CariAdSoyad = s2;
+                    fdetay.CariAdSoyad = cariAdSoyad;
                     fdetay.Kart = kart;
                     fdetay.Nakit = nakit;
-                    fdetay.Aciklama = s3;
+                    fdetay.Aciklama = aciklama;
                     fdetay.ShowDialog();
                     f.Close();
                 }
@@ -249,8 +249,8 @@ namespace TelreMex
             // The overlay covers this form while the best-sellers dialog is open and closes once
             // that dialog returns.
             f.Show(); 
-            fNewSatilanRapor fscansatilan = new fNewSatilanRapor();
-            fscansatilan.ShowDialog();
+            fNewSatilanRapor fsatilan = new fNewSatilanRapor();
+            fsatilan.ShowDialog();
             f.Close();
         }
         #endregion
