@@ -50,18 +50,18 @@ namespace TelreMex
                     // The same three-way test recurs in every sale total and in the purchase cost,
                     // so a new row kind has to be handled in all of them. "C2" takes the currency
                     // symbol, separators and two decimals from the current culture.
-                    tSatisNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit)).ToString("C2");
-                    tSatisKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString("C2");
-                    tIadeNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit)).ToString("C2");
-                    tIadeKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart)).ToString("C2");
-                    tGelirNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGelirKart.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)).ToString("C2");
-                    tGiderNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGiderKart.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart)).ToString("C2");
+                    tSatisNakit.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString("C2");
+                    tSatisKart.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart).ToString("C2");
+                    tIadeNakit.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString("C2");
+                    tIadeKart.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString("C2");
+                    tGelirNakit.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit).ToString("C2");
+                    tGelirKart.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Kart).ToString("C2");
+                    tGiderNakit.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Nakit).ToString("C2");
+                    tGiderKart.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Kart).ToString("C2");
                     // The excluded customer is matched by exact name, so this depends on the
                     // spelling and casing of that record's AdSoyad.
-                    tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
-                    tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
+                    tAlacak.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK).ToString("C2");
+                    tBorc.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC).ToString("C2");
                     // Satis is loaded for the full range whatever filtre is, so the VAT figure is
                     // the same under every filter. Its Local view is separate from IslemOzet and
                     // holds only these rows.
@@ -89,13 +89,13 @@ namespace TelreMex
 
                     // These labels append ₺ to the unrounded double instead of using "C2". They
                     // can show many decimals, and the separator follows the current culture.
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis+ Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart))) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamSatis+ degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart))) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGelirTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart))) + " ₺";
+                    labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGiderTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart))) + " ₺";
+                    labelGiderTopla.Text = Convert.ToString(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gider == true).Sum(a => a.Kart)) + " ₺";
                     // The count covers every loaded row, not only sales.
                     labelToplamKayit.Text = degerler.Count.ToString();
                     // The profit block runs only when purchase cost is positive. Otherwise the
@@ -127,16 +127,16 @@ namespace TelreMex
                     gridListe.DataSource = degerler;
 
                     labelToplamKayit.Text = degerler.Count.ToString();
-                    tSatisNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit)).ToString("C2");
-                    tSatisKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString("C2");
-                    tIadeNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit)).ToString("C2");
-                    tIadeKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart)).ToString("C2");
-                    tGelirNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGelirKart.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)).ToString("C2");
-                    tGiderNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGiderKart.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart)).ToString("C2");
-                    tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
-                    tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
+                    tSatisNakit.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString("C2");
+                    tSatisKart.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart).ToString("C2");
+                    tIadeNakit.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString("C2");
+                    tIadeKart.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString("C2");
+                    tGelirNakit.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit).ToString("C2");
+                    tGelirKart.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Kart).ToString("C2");
+                    tGiderNakit.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Nakit).ToString("C2");
+                    tGiderKart.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Kart).ToString("C2");
+                    tAlacak.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK).ToString("C2");
+                    tBorc.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC).ToString("C2");
 
                     context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
@@ -156,13 +156,13 @@ namespace TelreMex
                     double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
                     double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart))) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart))) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGelirTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart))) + " ₺";
+                    labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGiderTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart))) + " ₺";
+                    labelGiderTopla.Text = Convert.ToString(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gider == true).Sum(a => a.Kart)) + " ₺";
                     // Only sales rows are loaded here, so this block runs whenever any sale
                     // carries a positive purchase cost.
                     if (ToplamAlis > 0)
@@ -204,16 +204,16 @@ namespace TelreMex
                     gridListe.DataSource = degerler;
                     labelToplamKayit.Text = degerler.Count.ToString();
                     var cariler = context.Cari.ToList();
-                    tSatisNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit)).ToString("C2");
-                    tSatisKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString("C2");
-                    tIadeNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit)).ToString("C2");
-                    tIadeKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart)).ToString("C2");
-                    tGelirNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGelirKart.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)).ToString("C2");
-                    tGiderNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGiderKart.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart)).ToString("C2");
-                    tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
-                    tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
+                    tSatisNakit.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString("C2");
+                    tSatisKart.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart).ToString("C2");
+                    tIadeNakit.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString("C2");
+                    tIadeKart.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString("C2");
+                    tGelirNakit.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit).ToString("C2");
+                    tGelirKart.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Kart).ToString("C2");
+                    tGiderNakit.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Nakit).ToString("C2");
+                    tGiderKart.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Kart).ToString("C2");
+                    tAlacak.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK).ToString("C2");
+                    tBorc.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC).ToString("C2");
 
                     context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
@@ -232,13 +232,13 @@ namespace TelreMex
                     double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
                     double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart))) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart))) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGelirTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart))) + " ₺";
+                    labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGiderTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart))) + " ₺";
+                    labelGiderTopla.Text = Convert.ToString(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gider == true).Sum(a => a.Kart)) + " ₺";
                     // Under this filter the condition is never true.
                     if (ToplamAlis > 0)
                     {
@@ -271,16 +271,16 @@ namespace TelreMex
                     labelToplamKayit.Text = degerler.Count.ToString();
                     gridListe.DataSource = context.IslemOzet.Local.ToBindingList();
                     var cariler = context.Cari.ToList();
-                    tSatisNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit)).ToString("C2");
-                    tSatisKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString("C2");
-                    tIadeNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit)).ToString("C2");
-                    tIadeKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart)).ToString("C2");
-                    tGelirNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGelirKart.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)).ToString("C2");
-                    tGiderNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGiderKart.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart)).ToString("C2");
-                    tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
-                    tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
+                    tSatisNakit.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString("C2");
+                    tSatisKart.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart).ToString("C2");
+                    tIadeNakit.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString("C2");
+                    tIadeKart.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString("C2");
+                    tGelirNakit.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit).ToString("C2");
+                    tGelirKart.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Kart).ToString("C2");
+                    tGiderNakit.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Nakit).ToString("C2");
+                    tGiderKart.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Kart).ToString("C2");
+                    tAlacak.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK).ToString("C2");
+                    tBorc.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC).ToString("C2");
 
                     context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
@@ -300,13 +300,13 @@ namespace TelreMex
                     double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
                     double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart))) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart))) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGelirTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart))) + " ₺";
+                    labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGiderTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart))) + " ₺";
+                    labelGiderTopla.Text = Convert.ToString(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gider == true).Sum(a => a.Kart)) + " ₺";
                     if (ToplamAlis > 0)
                     {
                         double cikar = (ToplamKredi + ToplamSatis) - ToplamAlis;
@@ -338,16 +338,16 @@ namespace TelreMex
                     labelToplamKayit.Text = degerler.Count.ToString();
                     gridListe.DataSource = context.IslemOzet.Local.ToBindingList();
                     var cariler = context.Cari.ToList();
-                    tSatisNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit)).ToString("C2");
-                    tSatisKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString("C2");
-                    tIadeNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit)).ToString("C2");
-                    tIadeKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart)).ToString("C2");
-                    tGelirNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGelirKart.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)).ToString("C2");
-                    tGiderNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGiderKart.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart)).ToString("C2");
-                    tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
-                    tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
+                    tSatisNakit.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString("C2");
+                    tSatisKart.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart).ToString("C2");
+                    tIadeNakit.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString("C2");
+                    tIadeKart.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString("C2");
+                    tGelirNakit.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit).ToString("C2");
+                    tGelirKart.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Kart).ToString("C2");
+                    tGiderNakit.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Nakit).ToString("C2");
+                    tGiderKart.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Kart).ToString("C2");
+                    tAlacak.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK).ToString("C2");
+                    tBorc.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC).ToString("C2");
 
                     context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
@@ -365,13 +365,13 @@ namespace TelreMex
                     double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
                     double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart))) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart))) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGelirTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart))) + " ₺";
+                    labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGiderTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart))) + " ₺";
+                    labelGiderTopla.Text = Convert.ToString(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gider == true).Sum(a => a.Kart)) + " ₺";
                     // Never true under this filter, since no sales rows are loaded.
                     if (ToplamAlis > 0)
                     {
@@ -406,16 +406,16 @@ namespace TelreMex
                     labelToplamKayit.Text = degerler.Count.ToString();
                     gridListe.DataSource = context.IslemOzet.Local.ToBindingList();
                     var cariler = context.Cari.ToList();
-                    tSatisNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit)).ToString("C2");
-                    tSatisKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString("C2");
-                    tIadeNakit.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit)).ToString("C2");
-                    tIadeKart.Text = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart)).ToString("C2");
-                    tGelirNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGelirKart.Text = Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)).ToString("C2");
-                    tGiderNakit.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)).ToString("C2");
-                    tGiderKart.Text = Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart)).ToString("C2");
-                    tAlacak.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK)).ToString("C2");
-                    tBorc.Text = Convert.ToDouble(cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC)).ToString("C2");
+                    tSatisNakit.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString("C2");
+                    tSatisKart.Text = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart).ToString("C2");
+                    tIadeNakit.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString("C2");
+                    tIadeKart.Text = degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString("C2");
+                    tGelirNakit.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit).ToString("C2");
+                    tGelirKart.Text = degerler.Where(a => a.Gelir == true).Sum(a => a.Kart).ToString("C2");
+                    tGiderNakit.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Nakit).ToString("C2");
+                    tGiderKart.Text = degerler.Where(a => a.Gider == true).Sum(a => a.Kart).ToString("C2");
+                    tAlacak.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.ALACAK).ToString("C2");
+                    tBorc.Text = cariler.Where(a => a.AdSoyad != "GENEL MÜŞTERİ").Sum(a => a.BORC).ToString("C2");
 
                     context.Satis.Where(a => a.Tarih >= baslangic && a.Tarih < bitis).Load();
 
@@ -434,13 +434,13 @@ namespace TelreMex
                     double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
                     double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart))) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart))) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGelirTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gelir == true).Sum(a => a.Kart))) + " ₺";
+                    labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
-                    labelGiderTopla.Text = Convert.ToString(Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit)) + Convert.ToDouble(degerler.Where(a => a.Gider == true).Sum(a => a.Kart))) + " ₺";
+                    labelGiderTopla.Text = Convert.ToString(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gider == true).Sum(a => a.Kart)) + " ₺";
                     // Same margin rule as the other branches: for example, 1000 in sales against
                     // 750 cost prints "25", truncated to four characters when positive.
                     if (ToplamAlis > 0)
