@@ -77,21 +77,21 @@ namespace TelreMex
                     tKdvToplam.Text = (topla - toplaKdvIade).ToString("C2");
 
                     double ToplamKredi = Convert.ToDouble((degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString());
-                    double ToplamSatis = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
+                    double ToplamNakit = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
                     // LINQ to Objects sums a nullable sequence by skipping nulls and gives 0 for
                     // no rows, so the result always has a value here.
                     double ToplamAlis = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.AlisFiyatToplam).GetValueOrDefault();
 
 
-                    double ToplamIadeTutari = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
-                    double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
-                    double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
+                    double ToplamIadeNakit = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
+                    double ToplamIadeKart = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
+                    double IadeToplam = ToplamIadeNakit + ToplamIadeKart;
 
                     // These labels append ₺ to the unrounded double instead of using "C2". They
                     // can show many decimals, and the separator follows the current culture.
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis+ degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamNakit+ degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeNakit + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
                     labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
@@ -102,18 +102,18 @@ namespace TelreMex
                     // labels inside keep whatever an earlier click wrote.
                     if (ToplamAlis > 0)
                     {
-                        double cikar = (ToplamKredi + ToplamSatis) - ToplamAlis;
-                        double cikar1 = ToplamKredi + ToplamSatis;
+                        double kar = (ToplamKredi + ToplamNakit) - ToplamAlis;
+                        double satisToplam = ToplamKredi + ToplamNakit;
                         // Margin is profit over sales, not over cost. For example, cash 600 plus
                         // card 400 with cost 750 gives 250 / 1000 × 100 = 25. If sales are 0 while
                         // cost is positive, the division yields negative infinity.
-                        double sonuc = (cikar / cikar1) * 100;
+                        double sonuc = (kar / satisToplam) * 100;
                         // "0.##" rounds to at most two decimals, so 33.333… shows as 33.33.
-                        lbkar.Text = cikar.ToString() + " ₺";
+                        lbkar.Text = kar.ToString() + " ₺";
                         labelKarYuzde.Text = "%" + sonuc.ToString("0.##");
-                        liadetoplam.Text = Convert.ToString(IadeToplamCikarma) + " ₺";
+                        liadetoplam.Text = Convert.ToString(IadeToplam) + " ₺";
                         lbalisfiyattoplam.Text = Convert.ToString(ToplamAlis) + " ₺";
-                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamSatis) + " ₺";
+                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamNakit) + " ₺";
                     }
                 }
                 else if (filtre == 1)
@@ -146,19 +146,19 @@ namespace TelreMex
 
                     tKdvToplam.Text = (topla - toplaKdvIade).ToString("C2");
                     double ToplamKredi = Convert.ToDouble((degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString());
-                    double ToplamSatis = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
+                    double ToplamNakit = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
                     // Same empty-sum rule as above: no rows or all nulls give 0, so .Value does
                     // not throw here.
                     double ToplamAlis = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.AlisFiyatToplam).Value;
                     
 
-                    double ToplamIadeTutari = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
-                    double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
-                    double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
+                    double ToplamIadeNakit = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
+                    double ToplamIadeKart = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
+                    double IadeToplam = ToplamIadeNakit + ToplamIadeKart;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamNakit + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeNakit + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
                     labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
@@ -169,27 +169,27 @@ namespace TelreMex
                     {
                         // Profit is sales minus purchase cost, for example 1000 − 750 = 250.
                         // Returns are not subtracted.
-                        double isk = (ToplamSatis + ToplamKredi) -ToplamAlis;
-                        double cikart = (ToplamSatis + ToplamKredi);
-                        double sonuc = (isk / (cikart)) * 100;
+                        double kar = (ToplamNakit + ToplamKredi) -ToplamAlis;
+                        double satisToplam = (ToplamNakit + ToplamKredi);
+                        double sonuc = (kar / (satisToplam)) * 100;
                         // Positive margins are cut, not rounded, to their first four characters.
                         // 33.333… becomes "33.3", and 5.5555 becomes "5.55". The separator follows
                         // the current culture. Zero, negative and infinite margins print at full
                         // precision.
                         if (sonuc > 0)
                         {
-                            lbkar.Text = isk.ToString()  + " ₺";
+                            lbkar.Text = kar.ToString()  + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString().Substring(0, Math.Min(4, sonuc.ToString().Length));
                         }
                         else
                         {
-                            lbkar.Text = isk.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString();
                         }
 
-                        liadetoplam.Text = Convert.ToString(IadeToplamCikarma) + " ₺";
+                        liadetoplam.Text = Convert.ToString(IadeToplam) + " ₺";
                         lbalisfiyattoplam.Text = Convert.ToString(ToplamAlis) + " ₺";
-                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamSatis) + " ₺";
+                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamNakit) + " ₺";
                     }
                 }
                 else if (filtre == 2)
@@ -224,17 +224,17 @@ namespace TelreMex
                     tKdvToplam.Text = (topla - toplaKdvIade).ToString("C2");
                     // No sales rows exist under this filter, so both sale totals are 0 here.
                     double ToplamKredi = Convert.ToDouble((degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString());
-                    double ToplamSatis = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
+                    double ToplamNakit = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
                     double ToplamAlis = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.AlisFiyatToplam).Value;
 
 
-                    double ToplamIadeTutari = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
-                    double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
-                    double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
+                    double ToplamIadeNakit = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
+                    double ToplamIadeKart = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
+                    double IadeToplam = ToplamIadeNakit + ToplamIadeKart;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamNakit + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeNakit + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
                     labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
@@ -242,22 +242,22 @@ namespace TelreMex
                     // Under this filter the condition is never true.
                     if (ToplamAlis > 0)
                     {
-                        double cikar = (ToplamKredi + ToplamSatis) - ToplamAlis;
-                        double cikar1 = ToplamKredi + ToplamSatis;
-                        double sonuc = (cikar / cikar1) * 100;
+                        double kar = (ToplamKredi + ToplamNakit) - ToplamAlis;
+                        double satisToplam = ToplamKredi + ToplamNakit;
+                        double sonuc = (kar / satisToplam) * 100;
                         if (sonuc > 0)
                         {
-                            lbkar.Text = cikar.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString().Substring(0, Math.Min(4, sonuc.ToString().Length));
                         }
                         else
                         {
-                            lbkar.Text = cikar.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString();
                         }
-                        liadetoplam.Text = Convert.ToString(IadeToplamCikarma) + " ₺";
+                        liadetoplam.Text = Convert.ToString(IadeToplam) + " ₺";
                         lbalisfiyattoplam.Text = Convert.ToString(ToplamAlis) + " ₺";
-                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamSatis) + " ₺";
+                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamNakit) + " ₺";
                     }
                 }
                 else if (filtre == 3)
@@ -290,41 +290,41 @@ namespace TelreMex
 
                     tKdvToplam.Text = (topla - toplaKdvIade).ToString("C2");
                     double ToplamKredi = Convert.ToDouble((degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString());
-                    double ToplamSatis = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
+                    double ToplamNakit = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
                     // No sales rows are present, so this sums to 0. .Value still succeeds because
                     // the empty nullable sum is 0.
                     double ToplamAlis = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.AlisFiyatToplam).Value;
 
 
-                    double ToplamIadeTutari = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
-                    double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
-                    double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
+                    double ToplamIadeNakit = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
+                    double ToplamIadeKart = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
+                    double IadeToplam = ToplamIadeNakit + ToplamIadeKart;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamNakit + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeNakit + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
                     labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
                     labelGiderTopla.Text = Convert.ToString(degerler.Where(a => a.Gider == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gider == true).Sum(a => a.Kart)) + " ₺";
                     if (ToplamAlis > 0)
                     {
-                        double cikar = (ToplamKredi + ToplamSatis) - ToplamAlis;
-                        double cikar1 = ToplamKredi + ToplamSatis;
-                        double sonuc = (cikar / cikar1) * 100;
+                        double kar = (ToplamKredi + ToplamNakit) - ToplamAlis;
+                        double satisToplam = ToplamKredi + ToplamNakit;
+                        double sonuc = (kar / satisToplam) * 100;
                         if (sonuc > 0)
                         {
-                            lbkar.Text = cikar.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString().Substring(0, Math.Min(4, sonuc.ToString().Length));
                         }
                         else
                         {
-                            lbkar.Text = cikar.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString();
                         }
-                        liadetoplam.Text = Convert.ToString(IadeToplamCikarma) + " ₺";
+                        liadetoplam.Text = Convert.ToString(IadeToplam) + " ₺";
                         lbalisfiyattoplam.Text = Convert.ToString(ToplamAlis) + " ₺";
-                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamSatis) + " ₺";
+                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamNakit) + " ₺";
                     }
                 }
                 else if (filtre == 4)
@@ -357,17 +357,17 @@ namespace TelreMex
 
                     tKdvToplam.Text = (topla - toplaKdvIade).ToString("C2");
                     double ToplamKredi = Convert.ToDouble((degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString());
-                    double ToplamSatis = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
+                    double ToplamNakit = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
                     double ToplamAlis = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.AlisFiyatToplam).Value;
 
 
-                    double ToplamIadeTutari = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
-                    double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
-                    double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
+                    double ToplamIadeNakit = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
+                    double ToplamIadeKart = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
+                    double IadeToplam = ToplamIadeNakit + ToplamIadeKart;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamNakit + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeNakit + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
                     labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
@@ -375,22 +375,22 @@ namespace TelreMex
                     // Never true under this filter, since no sales rows are loaded.
                     if (ToplamAlis > 0)
                     {
-                        double cikar = (ToplamKredi + ToplamSatis) - ToplamAlis;
-                        double cikar1 = ToplamKredi + ToplamSatis;
-                        double sonuc = (cikar / cikar1) * 100;
+                        double kar = (ToplamKredi + ToplamNakit) - ToplamAlis;
+                        double satisToplam = ToplamKredi + ToplamNakit;
+                        double sonuc = (kar / satisToplam) * 100;
                         if (sonuc > 0)
                         {
-                            lbkar.Text = cikar.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString().Substring(0, Math.Min(4, sonuc.ToString().Length));
                         }
                         else
                         {
-                            lbkar.Text = cikar.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString();
                         }
-                        liadetoplam.Text = Convert.ToString(IadeToplamCikarma) + " ₺";
+                        liadetoplam.Text = Convert.ToString(IadeToplam) + " ₺";
                         lbalisfiyattoplam.Text = Convert.ToString(ToplamAlis) + " ₺";
-                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamSatis) + " ₺";
+                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamNakit) + " ₺";
                     }
                 }
                 else if (filtre == 5)
@@ -425,18 +425,18 @@ namespace TelreMex
 
                     tKdvToplam.Text = (topla - toplaKdvIade).ToString("C2");
                     double ToplamKredi = Convert.ToDouble((degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)).ToString());
-                    double ToplamSatis = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
+                    double ToplamNakit = Convert.ToDouble(degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Nakit).ToString());
                     // Cost counts only the sales rows that survived the CariID filter, so it
                     // matches the sale totals used in the margin.
                     double ToplamAlis = degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.AlisFiyatToplam).Value;
 
-                    double ToplamIadeTutari = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
-                    double ToplamIadeTutari1 = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
-                    double IadeToplamCikarma = ToplamIadeTutari + ToplamIadeTutari1;
+                    double ToplamIadeNakit = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Nakit).ToString());
+                    double ToplamIadeKart = Convert.ToDouble(degerler.Where(a => a.Iade == true).Sum(a => a.Kart).ToString());
+                    double IadeToplam = ToplamIadeNakit + ToplamIadeKart;
 
-                    labelSatisTopla.Text = Convert.ToString(ToplamSatis + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
+                    labelSatisTopla.Text = Convert.ToString(ToplamNakit + degerler.Where(a => a.Iade == false && a.Gelir == false && a.Gider == false).Sum(a => a.Kart)) + " ₺";
 
-                    labelIadeTopla.Text = Convert.ToString(ToplamIadeTutari + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
+                    labelIadeTopla.Text = Convert.ToString(ToplamIadeNakit + degerler.Where(a => a.Iade == true).Sum(a => a.Kart)) + " ₺";
 
                     labelGelirTopla.Text = Convert.ToString(degerler.Where(a => a.Gelir == true).Sum(a => a.Nakit) + degerler.Where(a => a.Gelir == true).Sum(a => a.Kart)) + " ₺";
 
@@ -445,25 +445,25 @@ namespace TelreMex
                     // 750 cost prints "25", truncated to four characters when positive.
                     if (ToplamAlis > 0)
                     {
-                        double cikar = (ToplamKredi + ToplamSatis) - ToplamAlis;
-                        double cikar1 = ToplamKredi + ToplamSatis;
-                        double sonuc = (cikar / cikar1) * 100;
+                        double kar = (ToplamKredi + ToplamNakit) - ToplamAlis;
+                        double satisToplam = ToplamKredi + ToplamNakit;
+                        double sonuc = (kar / satisToplam) * 100;
                         if (sonuc > 0)
                         {
-                            lbkar.Text = cikar.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString().Substring(0, Math.Min(4, sonuc.ToString().Length));
                         }
                         else
                         {
-                            lbkar.Text = cikar.ToString() + " ₺";
+                            lbkar.Text = kar.ToString() + " ₺";
                             labelKarYuzde.Text = " %" + sonuc.ToString();
                         }
                         // Returns are shown as one combined cash-plus-card figure. It is written
                         // only inside this block, so without a positive cost it keeps its earlier
                         // value.
-                        liadetoplam.Text = Convert.ToString(IadeToplamCikarma) + " ₺";
+                        liadetoplam.Text = Convert.ToString(IadeToplam) + " ₺";
                         lbalisfiyattoplam.Text = Convert.ToString(ToplamAlis) + " ₺";
-                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamSatis) + " ₺";
+                        lbkartnakit.Text = Convert.ToString(ToplamKredi + ToplamNakit) + " ₺";
                     }
                 }
             }
