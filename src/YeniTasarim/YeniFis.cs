@@ -16,16 +16,16 @@ namespace TelreMex.YeniTasarim
         public YeniFis(int id)
         {
             InitializeComponent();
-            var s = db.Sabit.FirstOrDefault();
-            LUnvan.Text = s.Unvan;
-            LAdres.Text = s.Adres;
-            LTelefon.Text = s.Telefon;
+            var sabit = db.Sabit.FirstOrDefault();
+            LUnvan.Text = sabit.Unvan;
+            LAdres.Text = sabit.Adres;
+            LTelefon.Text = sabit.Telefon;
 
             DevExpress.DataAccess.ObjectBinding.ObjectDataSource ds = new DevExpress.DataAccess.ObjectBinding.ObjectDataSource();
             ds.DataSource = db.Satis.Where(a => a.IslemNo == id).ToList();
 
-            var IO = db.IslemOzet.Where(a=>a.IslemNo==id).FirstOrDefault();
-            var IOzet = db.IndirimOzet.Where(a => a.IslemNo == id).FirstOrDefault();
+            var islemOzet = db.IslemOzet.Where(a=>a.IslemNo==id).FirstOrDefault();
+            var indirimOzet = db.IndirimOzet.Where(a => a.IslemNo == id).FirstOrDefault();
 
             DataSource = ds;
             xrUrunAdi.DataBindings.Add("Text", DataSource, "UrunAd");
@@ -42,21 +42,21 @@ namespace TelreMex.YeniTasarim
             LIslemNo.DataBindings.Add("Text", DataSource, "IslemNo");
             LMusteri.DataBindings.Add("Text", DataSource, "CariAdSoyad");
 
-            LOdemeTuru.Text = IO.Aciklama;
+            LOdemeTuru.Text = islemOzet.Aciklama;
             // The discounted total is card plus cash paid, not a sum of the lines. For example, 40
             // + 60 prints as 100 in the current culture's currency format.
-            double Iskonto = Convert.ToDouble(IO.Kart + IO.Nakit);
+            double Iskonto = islemOzet.Kart + islemOzet.Nakit;
             xrİskGnlToplam.Text = Iskonto.ToString("C2");
 
-            if (IO.Nakit != 0||IO.Kart!=0)
+            if (islemOzet.Nakit != 0||islemOzet.Kart!=0)
             {
-                xrKart.Text = "₺" + IO.Kart.ToString();
-                xrNakit.Text = "₺" + IO.Nakit.ToString();
+                xrKart.Text = "₺" + islemOzet.Kart.ToString();
+                xrNakit.Text = "₺" + islemOzet.Nakit.ToString();
             }
             else
             {
-                xrKart.Text = "₺" + IO.Kart.ToString();
-                xrNakit.Text = "₺" + IO.Nakit.ToString();
+                xrKart.Text = "₺" + islemOzet.Kart.ToString();
+                xrNakit.Text = "₺" + islemOzet.Nakit.ToString();
             }
 
         }
